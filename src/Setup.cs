@@ -24,12 +24,10 @@ namespace F4MEUI.Main {
             };
             if (dialog.ShowDialog() == DialogResult.OK) {
                 string path = dialog.FileName;
-                if (path.Contains("\\CreationKit.exe")) {
-                    // IndexOf finds the first match, so a path like "D:\Games\Fallout
-                    // 4\CreationKit.exe" gives index 18 and Remove(18) leaves "D:\Games\Fallout 4"
-                    // with no trailing slash.
-                    int reduce = path.IndexOf("\\CreationKit.exe");
-                    string final = path.Remove(reduce);
+                if (Path.GetFileName(path) == "CreationKit.exe") {
+                    // The folder is taken whatever the separator, so "D:\Games\Fallout
+                    // 4\CreationKit.exe" leaves "D:\Games\Fallout 4" with no trailing slash.
+                    string final = Path.GetDirectoryName(path);
                     MainSettings.Default.FO4Directory = final;
                     MainSettings.Default.Save();
                     MainSettings.Default.APPDirectory = Application.StartupPath;
