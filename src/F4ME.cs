@@ -1293,7 +1293,7 @@ namespace F4MEUI.Main
                             var source = audioTextBox2.Text;
                             var destination = audioTextBox3.Text;
                             System.Diagnostics.Process process = new System.Diagnostics.Process();
-                            process.StartInfo.FileName = filePath + "\\Tools\\LipGen\\LipFuzer\\LipFuzer.exe";
+                            process.StartInfo.FileName = filePath + "\\Tools\\LipGen\\LipFuzer\\LIPFuzer.exe";
                             process.StartInfo.Arguments = "-s \"" + source.Replace("\"", "") + "\" -d \"" + destination.Replace("\"", "") + "\" -a " + audiotype;
                             process.Start();
                         }
@@ -1367,7 +1367,7 @@ namespace F4MEUI.Main
                             var source = audioTextBox4.Text;
                             var destination = audioTextBox5.Text;
                             System.Diagnostics.Process process = new System.Diagnostics.Process();
-                            process.StartInfo.FileName = filePath + "\\Tools\\LipGen\\LipFuzer\\LipFuzer.exe";
+                            process.StartInfo.FileName = filePath + "\\Tools\\LipGen\\LipFuzer\\LIPFuzer.exe";
                             process.StartInfo.Arguments = "-s \"" + source.Replace("\"", "") + "\" -d \"" + destination.Replace("\"", "") + "\" -a " + audiotype + " -u ";
                             process.Start();
                         }
@@ -2441,7 +2441,7 @@ namespace F4MEUI.Main
             try
             {
 
-                var serverVersion = webClient.DownloadString("https://raw.githubusercontent.com/PelleTra/Fallout-4-Modding-Essentials/master/Version.txt");
+                var serverVersion = webClient.DownloadString(MainSettings.Default.UpdateURL + "Version.txt");
                 float currentFloat = (float)Convert.ToDouble(currentVersion);
                 float serverFloat = (float)Convert.ToDouble(serverVersion);
 
@@ -2454,7 +2454,7 @@ namespace F4MEUI.Main
 
                         if (File.Exists("F4ME.exe"))
                         {
-                            await webClient.DownloadFileTaskAsync(new Uri("https://github.com/PelleTra/Fallout-4-Modding-Essentials/raw/master/F4MEUpdate.exe"), "F4MEUpdate.exe");
+                            await webClient.DownloadFileTaskAsync(new Uri(MainSettings.Default.UpdateURL + "F4MEUpdate.exe"), "F4MEUpdate.exe");
                             File.Move("F4ME.exe", "F4MEold.old");
                             if (File.Exists("F4MEConsole.exe")) File.Move("F4MEConsole.exe", "F4MEConsoleold.exe");
                             File.Move("F4MEUpdate.exe", "F4ME.exe");

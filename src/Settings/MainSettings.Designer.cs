@@ -108,5 +108,14 @@ namespace F4MEUI.Main.Settings {
                 this["VersionColor"] = value;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://raw.githubusercontent.com/PelleTra/Fallout-4-Modding-Essentials/master/")]
+        public string UpdateURL {
+            get {
+                return ((string)(this["UpdateURL"]));
+            }
+        }
     }
 }
