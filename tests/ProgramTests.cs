@@ -1,0 +1,66 @@
+using F4MEUI.Main;
+using System.Diagnostics;
+using System.IO;
+using Xunit;
+
+namespace F4ME.Tests {
+    public class ProgramTests {
+        [Fact]
+        public void StartUnpacksEachScriptWithItsContent() {
+            string folder = Folders.New();
+            foreach (string script in new[] { "ammo.txt", "build.txt", "quests.txt", "xo1.txt" }) {
+                Program.CopyResource("F4MEUI.Main.Resources." + script, Path.Combine(folder, script));
+                Assert.Equal(File.ReadAllText(Folders.Repo("src/Resources/" + script)), File.ReadAllText(Path.Combine(folder, script)));
+            }
+        }
+
+        static string RunConsole(string folder, string input) {
+            var start = new ProcessStartInfo(Path.Combine(folder, "F4MEConsole.exe")) {
+                WorkingDirectory = folder,
+                UseShellExecute = false,
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true
+            };
+            // The console saves its renamed commands under this folder, not the user's own.
+            start.EnvironmentVariables["XDG_DATA_HOME"] = folder;
+            using (Process console = Process.Start(start)) {
+                console.StandardInput.Write(input);
+                console.StandardInput.Close();
+                string output = console.StandardOutput.ReadToEnd();
+                console.WaitForExit();
+                return output;
+            }
+        }
+
+        [Fact]
+        public void InstalledConsoleTakesItsCommandsAndKeepsARenamedOne() {
+            string folder = Folders.New(), game = Folders.New();
+            Program.CopyResource("F4MEUI.Main.Resources.F4MEConsole.exe", Path.Combine(folder, "F4MEConsole.exe"));
+            // Laid out as Command Line > Open Command Line writes it, without the UID line.
+            File.WriteAllLines(Path.Combine(folder, "F4MEConsoleConfig.4MEC"),
+                new[] { "F4ME Console Config File:", "", "[Paths]", game, folder, "", "[Settings]", "1.45", "False" });
+
+            string output = RunConsole(folder, "mkdir Mods\nchkexist Mods\nchkexist Missing\ncd Mods\ncd Missing\ncngcommand mkdir md\nmd Sub\nmkdir Other\n");
+
+            Assert.Contains("F4ME Console V1.45", output);
+            Assert.Contains(game + "> Created Mods", output);
+            Assert.Contains("Mods exists.", output);
+            Assert.Contains("Missing does not exist.", output);
+            Assert.Contains("The folder Missing was not found.", output);
+            Assert.True(Directory.Exists(Path.Combine(game, "Mods", "Sub")));
+            Assert.Contains("Unknown command mkdir. Type help for a list of commands.", output);
+            Assert.False(Directory.Exists(Path.Combine(game, "Mods", "Other")));
+
+            string help = RunConsole(folder, "help\n");
+            Assert.Contains("md <name> - makes a folder", help);
+            Assert.Contains("cd <folder> - changes the current folder", help);
+        }
+
+        [Fact]
+        public void ConsoleWithoutItsConfigSaysSoAndEnds() {
+            string folder = Folders.New();
+            Program.CopyResource("F4MEUI.Main.Resources.F4MEConsole.exe", Path.Combine(folder, "F4MEConsole.exe"));
+            Assert.StartsWith("F4MEConsoleConfig.4MEC was not found.", RunConsole(folder, "help\n"));
+        }
+    }
+}
