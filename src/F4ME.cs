@@ -272,6 +272,7 @@ namespace F4MEUI.Main
             backupTextBox1.AppendText(string.Format("Files skipped (due to being a part of the game): {0}", skipped));
             backupTextBox1.AppendText(Environment.NewLine);
             backupBar1.Value = 100;
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
            
         }
 
@@ -1175,6 +1176,7 @@ namespace F4MEUI.Main
             debugTextBox1.AppendText(Environment.NewLine);
             debugTextBox1.AppendText("Debug Complete.");
             debugBar1.Value = 100;
+            Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
         }
 
         //CODE FOR FUZ PATCHER!

@@ -60,6 +60,7 @@ namespace F4ME.Tests {
             Assert.Contains("Found Items: 4", text);
             Assert.Contains("Not Found Items: 43", text);
             Assert.Contains("[F] CreationKit.exe", File.ReadAllText(Path.Combine(app, "Logs", "DebugLog.txt")));
+            Assert.Equal(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/'), Directory.GetCurrentDirectory());
 
             Folders.Field<CheckBox>(form, "debugBox2").Checked = false;
             form.RunDebug();
@@ -90,6 +91,7 @@ namespace F4ME.Tests {
             Assert.True(File.Exists(Path.Combine(app, "Plugin Backups", "Support Files", "ba2", "MyMod - Main.ba2")));
             Assert.False(File.Exists(Path.Combine(app, "Plugin Backups", "esm", "Fallout4.esm")));
             Assert.Contains("[Skipped]", File.ReadAllText(Path.Combine(app, "Logs", "BackupLog.txt")));
+            Assert.Equal(app.TrimEnd('/'), Directory.GetCurrentDirectory());
         }
 
         [Fact]
