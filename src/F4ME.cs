@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Windows.Forms;
@@ -132,7 +133,7 @@ namespace F4MEUI.Main
             var foPath = FO4Dir;
             var appPath = APPDir;
             backupBar1.Value = 25;
-            Directory.SetCurrentDirectory(foPath + "\\Data");
+            if (Directory.Exists(foPath + "\\Data")) Directory.SetCurrentDirectory(foPath + "\\Data");
             string fromesp = foPath + "\\Data\\";
             string toesp = appPath + "\\Plugin Backups\\";
             backupTextBox1.AppendText(Environment.NewLine);
@@ -286,7 +287,18 @@ namespace F4MEUI.Main
         {
             debugButton2.Enabled = false;
             runNumber++;
-            RunDebug();
+            try
+            {
+                RunDebug();
+            }
+            catch (Exception ex)
+            {
+                Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+                debugTextBox1.AppendText(Environment.NewLine);
+                debugTextBox1.AppendText("Something went wrong, read below:");
+                debugTextBox1.AppendText(Environment.NewLine);
+                debugTextBox1.AppendText(string.Format("{0}", ex));
+            }
             debugButton2.Enabled = true;
         }
         private void debugButton2_Click(object sender, EventArgs e)
@@ -307,6 +319,7 @@ namespace F4MEUI.Main
             else
             {
                 Directory.CreateDirectory(LogPath);
+                Directory.SetCurrentDirectory(LogPath);
             }
 
             if (File.Exists("DebugLog.txt"))
@@ -354,7 +367,7 @@ namespace F4MEUI.Main
             debugTextBox1.AppendText(filePath);
             debugTextBox1.AppendText(Environment.NewLine);
             Directory.SetCurrentDirectory(filePath);
-            StreamWriter writer = new StreamWriter(LogPath + "\\DebugLog.txt", true);
+            using StreamWriter writer = new StreamWriter(LogPath + "\\DebugLog.txt", true);
             writer.WriteLine(DateTime.Now);
             debugBar1.Value = 10;
             // Folders
@@ -2444,8 +2457,8 @@ namespace F4MEUI.Main
             {
 
                 var serverVersion = webClient.DownloadString(MainSettings.Default.UpdateURL + "Version.txt");
-                float currentFloat = (float)Convert.ToDouble(currentVersion);
-                float serverFloat = (float)Convert.ToDouble(serverVersion);
+                float currentFloat = (float)Convert.ToDouble(currentVersion, CultureInfo.InvariantCulture);
+                float serverFloat = (float)Convert.ToDouble(serverVersion, CultureInfo.InvariantCulture);
 
                 if (serverFloat > currentFloat)
                 {
@@ -2457,7 +2470,9 @@ namespace F4MEUI.Main
                         if (File.Exists("F4ME.exe"))
                         {
                             await webClient.DownloadFileTaskAsync(new Uri(MainSettings.Default.UpdateURL + "F4MEUpdate.exe"), "F4MEUpdate.exe");
+                            File.Delete("F4MEold.old");
                             File.Move("F4ME.exe", "F4MEold.old");
+                            File.Delete("F4MEConsoleold.exe");
                             if (File.Exists("F4MEConsole.exe")) File.Move("F4MEConsole.exe", "F4MEConsoleold.exe");
                             File.Move("F4MEUpdate.exe", "F4ME.exe");
                             System.Diagnostics.Process.Start("F4ME.exe");
@@ -2472,9 +2487,13 @@ namespace F4MEUI.Main
                 }
 
             }
-            catch
+            catch (WebException)
             {
                 MessageBox.Show("Could not connect to the update service.", "Update Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Update Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }

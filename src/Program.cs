@@ -9,8 +9,10 @@ namespace F4MEUI.Main {
         [STAThread]
         private static void Main(String[] args) {
             // The startup folder is stored on every launch, so the saved app path follows the
-            // program if it is moved.
+            // program if it is moved, and made the working folder, since the files below and the
+            // forms' files are named relative to it.
             MainSettings.Default.APPDirectory = Application.StartupPath;
+            Directory.SetCurrentDirectory(Application.StartupPath);
             MainSettings.Default.Save();
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);

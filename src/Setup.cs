@@ -71,21 +71,21 @@ namespace F4MEUI.Main {
                 Filter = "4MES File|*.4MES|All files|*.*"
             };
             if (dialog.ShowDialog() == DialogResult.OK) {
-                if (dialog.FileName.Contains(".4MES")) {
+                if (dialog.FileName.ToUpperInvariant().Contains(".4MES")) {
                     using (StreamReader rdr = new StreamReader(dialog.FileName)){
                         // The first three lines of a 4MES file are skipped; the fourth holds the
                         // UID and the fifth the game path.
                         rdr.ReadLine();
                         rdr.ReadLine();
                         rdr.ReadLine();
-                        string UIDStr = rdr.ReadLine();
-                        string PathStr = rdr.ReadLine();
-                        // Drops a four-character prefix, so "UID:120" becomes "120"; int.Parse
-                        // throws on anything that is not a whole number.
-                        UIDStr = UIDStr.Remove(0, 4);
-                        int UID = int.Parse(UIDStr);
+                        string UIDStr = rdr.ReadLine() ?? "";
+                        string PathStr = rdr.ReadLine() ?? "";
+                        // Drops a four-character prefix, so "UID:120" becomes "120"; a missing line
+                        // or anything that is not a whole number leaves 0, an invalid UID.
+                        UIDStr = UIDStr.Remove(0, Math.Min(4, UIDStr.Length));
+                        int.TryParse(UIDStr, out int UID);
                         // Drops a seven-character prefix before the stored path.
-                        PathStr = PathStr.Remove(0, 7);
+                        PathStr = PathStr.Remove(0, Math.Min(7, PathStr.Length));
                         MainSettings.Default.FO4Directory = PathStr;
                         MainSettings.Default.Save();
                         // Only a UID from 16 to 32768 inclusive is accepted, but the game path has

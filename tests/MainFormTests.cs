@@ -51,6 +51,9 @@ namespace F4ME.Tests {
             MainSettings.Default.APPDirectory = app;
             MainSettings.Default.FO4Directory = game;
             Tick("debugBox2", "debugBox3", "debugBox4");
+            string current = Folders.New();
+            Directory.SetCurrentDirectory(current);
+            File.WriteAllText("DebugLog.txt", "not the program's");
 
             form.RunDebug();
             string text = Text("debugTextBox1");
@@ -61,10 +64,20 @@ namespace F4ME.Tests {
             Assert.Contains("Not Found Items: 43", text);
             Assert.Contains("[F] CreationKit.exe", File.ReadAllText(Path.Combine(app, "Logs", "DebugLog.txt")));
             Assert.Equal(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/'), Directory.GetCurrentDirectory());
+            Assert.True(File.Exists(Path.Combine(current, "DebugLog.txt")));
 
             Folders.Field<CheckBox>(form, "debugBox2").Checked = false;
             form.RunDebug();
             Assert.False(File.Exists(Path.Combine(app, "Logs", "DebugLog.txt")));
+
+            // Without a Data folder the run stops with what went wrong, its log closed.
+            Directory.Delete(Path.Combine(game, "Data"), true);
+            Tick("debugBox2");
+            Folders.Raise(form, "debugButton1_Click");
+            Assert.Contains("Something went wrong, read below:", Text("debugTextBox1"));
+            Assert.Contains("[N] Data Folder", File.ReadAllText(Path.Combine(app, "Logs", "DebugLog.txt")));
+            Assert.True(Folders.Field<Button>(form, "debugButton2").Enabled);
+            Assert.Equal(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/'), Directory.GetCurrentDirectory());
         }
 
         [Fact]
@@ -91,6 +104,13 @@ namespace F4ME.Tests {
             Assert.True(File.Exists(Path.Combine(app, "Plugin Backups", "Support Files", "ba2", "MyMod - Main.ba2")));
             Assert.False(File.Exists(Path.Combine(app, "Plugin Backups", "esm", "Fallout4.esm")));
             Assert.Contains("[Skipped]", File.ReadAllText(Path.Combine(app, "Logs", "BackupLog.txt")));
+            Assert.Equal(app.TrimEnd('/'), Directory.GetCurrentDirectory());
+
+            // Without a Data folder each kind says what went wrong, and the log is written out.
+            F4MEUI.Main.F4ME.FO4Dir = Folders.New();
+            form.Backup();
+            Assert.Contains("Something went wrong, read below:", Text("backupTextBox1"));
+            Assert.Contains("Esp files copied: 0", File.ReadAllText(Path.Combine(app, "Logs", "BackupLog.txt")));
             Assert.Equal(app.TrimEnd('/'), Directory.GetCurrentDirectory());
         }
 

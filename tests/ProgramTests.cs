@@ -1,17 +1,33 @@
 using F4MEUI.Main;
 using System.Diagnostics;
 using System.IO;
+using System.Threading;
 using Xunit;
 
 namespace F4ME.Tests {
     public class ProgramTests {
         [Fact]
-        public void StartUnpacksEachScriptWithItsContent() {
-            string folder = Folders.New();
-            foreach (string script in new[] { "ammo.txt", "build.txt", "quests.txt", "xo1.txt" }) {
-                Program.CopyResource("F4MEUI.Main.Resources." + script, Path.Combine(folder, script));
-                Assert.Equal(File.ReadAllText(Folders.Repo("src/Resources/" + script)), File.ReadAllText(Path.Combine(folder, script)));
+        public void StartFromAnotherFolderUnpacksEachScriptBesideTheProgram() {
+            string app = Folders.New(), elsewhere = Folders.New();
+            foreach (string file in Directory.GetFiles(System.AppDomain.CurrentDomain.BaseDirectory)) {
+                if (Path.GetFileName(file).StartsWith("F4ME.exe") || Path.GetFileName(file).StartsWith("System.")) {
+                    File.Copy(file, Path.Combine(app, Path.GetFileName(file)));
+                }
             }
+            File.WriteAllText(Path.Combine(app, "F4MEold.old"), "");
+            var start = new ProcessStartInfo(Path.Combine(app, "F4ME.exe")) { WorkingDirectory = elsewhere, UseShellExecute = false };
+            start.EnvironmentVariables["XDG_DATA_HOME"] = app;
+            using (Process program = Process.Start(start)) {
+                for (int wait = 0; wait < 100 && File.Exists(Path.Combine(app, "F4MEold.old")); wait++) {
+                    Thread.Sleep(100);
+                }
+                program.Kill();
+            }
+            foreach (string script in new[] { "ammo.txt", "build.txt", "quests.txt", "xo1.txt" }) {
+                Assert.Equal(File.ReadAllText(Folders.Repo("src/Resources/" + script)), File.ReadAllText(Path.Combine(app, "Debug Scripts", script)));
+            }
+            Assert.False(File.Exists(Path.Combine(app, "F4MEold.old")));
+            Assert.False(Directory.Exists(Path.Combine(elsewhere, "Debug Scripts")));
         }
 
         static string RunConsole(string folder, string input) {
