@@ -1298,11 +1298,6 @@ namespace F4MEUI.Main
                     }
                     else
                     {
-                        const string messageBoxText2 = "LIPFuzer.exe could not be found in \\Tools\\LipGen\\LipFuzer\\LIPFuzer.exe";
-                        const string caption2 = "Missing file";
-                        const MessageBoxButtons button2 = MessageBoxButtons.OK;
-                        const MessageBoxIcon icon2 = MessageBoxIcon.Warning;
-
                         if (File.Exists(filePath + "\\Tools\\LipGen\\LipFuzer\\LIPFuzer.exe"))
                         {
                             var source = audioTextBox2.Text;
@@ -1314,7 +1309,7 @@ namespace F4MEUI.Main
                         }
                         else
                         {
-                            MessageBox.Show(messageBoxText2, caption2, button2, icon2);
+                            MessageBox.Show("LIPFuzer.exe could not be found in \\Tools\\LipGen\\LipFuzer\\LIPFuzer.exe", "Missing file", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                     }
                 }
@@ -1372,11 +1367,6 @@ namespace F4MEUI.Main
                     }
                     else
                     {
-                        const string messageBoxText2 = "LIPFuzer.exe could not be found in \\Tools\\LipGen\\LipFuzer\\LIPFuzer.exe";
-                        const string caption2 = "Missing file";
-                        const MessageBoxButtons button2 = MessageBoxButtons.OK;
-                        const MessageBoxIcon icon2 = MessageBoxIcon.Warning;
-
                         if (File.Exists(filePath + "\\Tools\\LipGen\\LipFuzer\\LIPFuzer.exe"))
                         {
                             var source = audioTextBox4.Text;
@@ -1388,7 +1378,7 @@ namespace F4MEUI.Main
                         }
                         else
                         {
-                            MessageBox.Show(messageBoxText2, caption2, button2, icon2);
+                            MessageBox.Show("LIPFuzer.exe could not be found in \\Tools\\LipGen\\LipFuzer\\LIPFuzer.exe", "Missing file", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                     }
                 }
