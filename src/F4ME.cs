@@ -112,7 +112,7 @@ namespace F4MEUI.Main
            
             int copiedesps = 0;
             int copiedesms = 0;
-            int copiedass = 0;
+            int copiedba2s = 0;
             int skipped = 0;
 
 
@@ -148,13 +148,13 @@ namespace F4MEUI.Main
             backupTextBox1.AppendText(Environment.NewLine);
 
             //Backup .esp files
-            var espFormat = foPath + "\\Data\\";
+            var espsFrom = foPath + "\\Data\\";
             var Backupespsto = appPath + "\\Plugin Backups\\esp\\";
             if (backupBox3.Checked == true)
             {
                 try
                 {
-                    string[] espfiles = Directory.GetFiles(espFormat, ("*.esp"));
+                    string[] espfiles = Directory.GetFiles(espsFrom, "*.esp");
 
                     foreach (string espfile in espfiles)
                     {
@@ -175,14 +175,14 @@ namespace F4MEUI.Main
             }
                 
             backupBar1.Value = 50;
-            var esmFormat = foPath + "\\Data\\";
+            var esmsFrom = foPath + "\\Data\\";
             var Backupesmsto = appPath + "\\Plugin Backups\\esm\\";
             if (backupBox4.Checked == true)
             {
                 //Backup .esm files
                 try
                 {
-                    string[] esmfiles = Directory.GetFiles(esmFormat, ("*.esm"));
+                    string[] esmfiles = Directory.GetFiles(esmsFrom, "*.esm");
 
                     foreach (string esmfile in esmfiles)
                     {
@@ -212,14 +212,14 @@ namespace F4MEUI.Main
             }
             backupBar1.Value = 75;
 
-            var ba2Format = foPath + "\\Data\\";
-            var Backupass = appPath + "\\Plugin Backups\\Support Files\\ba2\\";
+            var ba2sFrom = foPath + "\\Data\\";
+            var Backupba2sto = appPath + "\\Plugin Backups\\Support Files\\ba2\\";
             if (backupBox5.Checked == true)
             {
                 //Backup .ba2 files
                 try
                 {
-                    string[] ba2files = Directory.GetFiles(ba2Format, ("*.ba2"));
+                    string[] ba2files = Directory.GetFiles(ba2sFrom, "*.ba2");
 
                     foreach (string ba2file in ba2files)
                     {
@@ -231,9 +231,9 @@ namespace F4MEUI.Main
                         }
                         else
                         {
-                            File.Copy(ba2file, Backupass + Path.GetFileName(ba2file), true);
+                            File.Copy(ba2file, Backupba2sto + Path.GetFileName(ba2file), true);
                             writer.WriteLine(string.Format("{0}: [Copied] {1}.", DateTime.Now, ba2file));
-                            copiedass++;
+                            copiedba2s++;
                         }
 
                     }
@@ -250,7 +250,7 @@ namespace F4MEUI.Main
             writer.WriteLine("");
             writer.WriteLine(string.Format("Esp files copied: {0}", copiedesps));
             writer.WriteLine(string.Format("Esm files copied: {0}", copiedesms));
-            writer.WriteLine(string.Format("Support files copied: {0}", copiedass));
+            writer.WriteLine(string.Format("Support files copied: {0}", copiedba2s));
             writer.WriteLine(string.Format("Files skipped: {0}", skipped));
             writer.Close();
 
@@ -268,7 +268,7 @@ namespace F4MEUI.Main
             backupTextBox1.AppendText(Environment.NewLine);
             backupTextBox1.AppendText(string.Format("Esm files copied: {0}", copiedesms));
             backupTextBox1.AppendText(Environment.NewLine);
-            backupTextBox1.AppendText(string.Format("Support files copied: {0}", copiedass));
+            backupTextBox1.AppendText(string.Format("Support files copied: {0}", copiedba2s));
             backupTextBox1.AppendText(Environment.NewLine);
             backupTextBox1.AppendText(string.Format("Files skipped (due to being a part of the game): {0}", skipped));
             backupTextBox1.AppendText(Environment.NewLine);
