@@ -22,7 +22,7 @@ namespace F4MEUI.Main
         public F4ME()
         {
             InitializeComponent();
-            this.menuStrip1.Renderer = new myRenderer1();
+            this.menuStrip1.Renderer = new MenuRenderer();
 
             if(MainSettings.Default.Developer == true)
             {
@@ -2731,16 +2731,16 @@ namespace F4MEUI.Main
         }
 
         // code for the UI
-        private class myRenderer1 : ToolStripProfessionalRenderer
+        private class MenuRenderer : ToolStripProfessionalRenderer
         {
-            protected override void OnRenderMenuItemBackground(ToolStripItemRenderEventArgs myMenu)
+            protected override void OnRenderMenuItemBackground(ToolStripItemRenderEventArgs e)
             {
-                if (!myMenu.Item.Selected) base.OnRenderMenuItemBackground(myMenu);
+                if (!e.Item.Selected) base.OnRenderMenuItemBackground(e);
                 else
                 {
-                    var menuRect = new Rectangle(Point.Empty, myMenu.Item.Size);
-                    myMenu.Graphics.FillRectangle(Brushes.DarkGray, menuRect);
-                    myMenu.Graphics.DrawRectangle(Pens.Black, 1, 0, menuRect.Width - 2, menuRect.Height - 1);
+                    var menuRect = new Rectangle(Point.Empty, e.Item.Size);
+                    e.Graphics.FillRectangle(Brushes.DarkGray, menuRect);
+                    e.Graphics.DrawRectangle(Pens.Black, 1, 0, menuRect.Width - 2, menuRect.Height - 1);
                 }
 
 
