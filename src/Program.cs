@@ -37,8 +37,7 @@ namespace F4MEUI.Main {
             // Exactly one argument is checked; "-dev" with any other argument alongside it is
             // ignored.
             if (args.Length == 1) {
-                string arg1 = args[0];
-                if (arg1 == "-dev") {
+                if (args[0] == "-dev") {
                     if (System.Windows.Forms.MessageBox.Show("Would you like to enable developer features?", "Developer Features Prompt", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes) {
                         MainSettings.Default.Developer = true;
                         MainSettings.Default.Save();

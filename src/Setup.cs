@@ -25,10 +25,9 @@ namespace F4MEUI.Main {
             if (dialog.ShowDialog() == DialogResult.OK) {
                 string path = dialog.FileName;
                 if (Path.GetFileName(path) == "CreationKit.exe") {
-                    // The folder is taken whatever the separator, so "D:\Games\Fallout
-                    // 4\CreationKit.exe" leaves "D:\Games\Fallout 4" with no trailing slash.
-                    string final = Path.GetDirectoryName(path);
-                    MainSettings.Default.FO4Directory = final;
+                    // The folder is taken whatever the separator, so
+                    // "D:\Games\Fallout 4\CreationKit.exe" leaves "D:\Games\Fallout 4" with no trailing slash.
+                    MainSettings.Default.FO4Directory = Path.GetDirectoryName(path);
                     MainSettings.Default.Save();
                     MainSettings.Default.APPDirectory = Application.StartupPath;
                     MainSettings.Default.Save();
